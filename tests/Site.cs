@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 
 namespace BingMapProjectDemo.Tests
 {
@@ -26,6 +28,26 @@ namespace BingMapProjectDemo.Tests
         public string Text(string url)
         {
             return Body(Get(url));
+        }
+
+        /// <summary>
+        /// Sends the page's form back with its hidden fields and each given input, named by the end of its
+        /// name, followed by its value.
+        /// </summary>
+        public HttpResponseMessage Post(string url, params string[] inputs)
+        {
+            string page = Text(url);
+            var form = new Dictionary<string, string>();
+            foreach (Match hidden in Regex.Matches(page, "type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]+\" value=\"([^\"]*)\""))
+                form[hidden.Groups[1].Value] = hidden.Groups[2].Value;
+            for (int i = 0; i < inputs.Length; i += 2)
+                form[Regex.Match(page, "name=\"([^\"]*\\$" + inputs[i] + ")\"").Groups[1].Value] = inputs[i + 1];
+            return client.PostAsync(url, new FormUrlEncodedContent(form)).Result;
+        }
+
+        public bool SignedIn
+        {
+            get { return Cookies.GetCookies(client.BaseAddress)[".MONOAUTH"] != null; }
         }
 
         public static string Body(HttpResponseMessage response)
