@@ -11,12 +11,12 @@ namespace BingMapProjectDemo.Tests
     /// </summary>
     public class Site
     {
-        public readonly CookieContainer Cookies = new CookieContainer();
+        readonly CookieContainer cookies = new CookieContainer();
         readonly HttpClient client;
 
         public Site()
         {
-            var handler = new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = Cookies };
+            var handler = new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = cookies };
             client = new HttpClient(handler) { BaseAddress = new Uri("http://127.0.0.1:8080/") };
         }
 
@@ -47,7 +47,7 @@ namespace BingMapProjectDemo.Tests
 
         public bool SignedIn
         {
-            get { return Cookies.GetCookies(client.BaseAddress)[".MONOAUTH"] != null; }
+            get { return cookies.GetCookies(client.BaseAddress)[".MONOAUTH"] != null; }
         }
 
         public static string Body(HttpResponseMessage response)
