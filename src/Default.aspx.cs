@@ -91,12 +91,12 @@ namespace BingMapProjectDemo
         }
         protected void tabmenuttClick()
         {
-            Request.QueryString["searchtype"] = "1";
+            Response.Redirect("Default.aspx?searchtype=1", false);
             Label1.Text = "1";
         }
         protected void tabmenutdClick()
         {
-            Request.QueryString["searchtype"] = "";
+            Response.Redirect("Default.aspx?searchtype=", false);
             Label1.Text = "2";
         }
     }
